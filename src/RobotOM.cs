@@ -454,4 +454,103 @@ namespace RobotOM {
             set;
         }
     }
+    
+    /// <summary>
+    /// Server-side object behind BucklingDiagramY and BucklingDiagramZ of IRDimMembParamsBS59. It
+    /// declares no members here.
+    /// </summary>
+    [ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("3E38278C-1AC7-48F2-8908-F5CA17239623")]
+    public interface IRDimBuckDiagramBS59 {
+    }
+    
+    /// <summary>
+    /// Server-side object behind LatBuckType of IRDimMembParamsBS59. It declares no members here.
+    /// </summary>
+    [ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("69C31E4F-80E7-4442-AB1A-65C8B10A0841")]
+    public interface IRDimLaterBuckTypeBS59 {
+    }
+    
+    /// <summary>
+    /// Server-side object behind the LatBuckLengthCoef properties of IRDimMembParamsBS59. It
+    /// declares no members here.
+    /// </summary>
+    [ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("EDAE6D54-7110-403F-9E64-B7B9C48F0C32")]
+    public interface IRDimLatBuckLengthCoefDiagramBS59 {
+    }
+    
+    /// <summary>
+    /// Server-side object behind SlendCorrectionFactor_n of IRDimMembParamsBS59. It declares no
+    /// members here.
+    /// </summary>
+    [ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("0EB4E429-99FC-4706-BD52-17485ADE9816")]
+    public interface IRDimSlendCorrectionDiagramBS59 {
+    }
+    
+    /// <summary>
+    /// Server-side object behind the EqMomentFactor properties of IRDimMembParamsBS59. It declares
+    /// no members here.
+    /// </summary>
+    [ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("90FC1091-716D-4FC5-A465-15A242097775")]
+    public interface IRDimEqUniformMomentDiagramBS59 {
+    }
+    
+    /// <summary>
+    /// Server-side object behind BucklingDiagramY and BucklingDiagramZ of IRDimMembParamsBS59_2000.
+    /// It declares no members here.
+    /// </summary>
+    [ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("EC09B3A8-DB2C-443D-8DFE-630E2AB3BA0F")]
+    public interface IRDimBuckDiagramBS59_2000 {
+    }
+    
+    /// <summary>
+    /// Server-side object behind BuckCurveY and BuckCurveZ of IRDimMembParamsBS59_2000. It declares
+    /// no members here.
+    /// </summary>
+    [ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("F70103DB-192F-401D-9C0D-A7FC71309ECA")]
+    public interface IRDimBuckCurveBS59_2000 {
+    }
+    
+    /// <summary>
+    /// Server-side object behind LatBuckType of IRDimMembParamsBS59_2000. It declares no members
+    /// here.
+    /// </summary>
+    [ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("4DAD8020-F281-4407-A236-D74249D74D2F")]
+    public interface IRDimLaterBuckTypeBS59_2000 {
+    }
+    
+    /// <summary>
+    /// Server-side object behind the LatBuckLengthCoef properties of IRDimMembParamsBS59_2000. It
+    /// declares no members here.
+    /// </summary>
+    [ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("87D8F960-62E6-47CE-AD83-B30B7E735C8B")]
+    public interface IRDimLatBuckLengthCoefDiagramBS59_2000 {
+    }
+    
+    /// <summary>
+    /// Server-side object behind LatBuckMltCoef and the EqMomentFactor properties of
+    /// IRDimMembParamsBS59_2000. It declares no members here.
+    /// </summary>
+    [ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("6E2EBF77-4CD0-4280-8182-6B90E542E524")]
+    public interface IRDimCoefOfMomentDistrDiagramBS59_2000 {
+    }
 }
